@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
 
@@ -24,6 +25,13 @@ public class SiteMasterTests {
             int footer = html.IndexOf("Contact Details: Sample Broking Company");
             Assert.True(header >= 0 && header < content && content < footer, html);
             Assert.Matches(@"<td align=""center"" valign=""top"" style=""width:100%"">\s*Make a payment to your trading account.\s*</td>", html);
+
+            MatchCollection links = Regex.Matches(html, @"<(?:link[^>]*\shref|img[^>]*\ssrc)=""([^""]+)""");
+            Assert.NotEmpty(links);
+            foreach (Match link in links) {
+                using HttpResponseMessage linked = client.GetAsync(new Uri(ExamplePage, link.Groups[1].Value)).Result;
+                Assert.True(linked.StatusCode == HttpStatusCode.OK, link.Groups[1].Value + " answered " + linked.StatusCode);
+            }
         } finally {
             site.Kill(entireProcessTree: true);
             site.WaitForExit();
