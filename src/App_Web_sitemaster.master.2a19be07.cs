@@ -565,6 +565,7 @@ public class PaymentGateway_SiteMaster : System.Web.UI.MasterPage {
     }
 
     protected void Page_Load(object sender, System.EventArgs e) {
+        this.lblDate.Text = global::System.DateTime.Today.ToString("dd MMM yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
     }
 }
 

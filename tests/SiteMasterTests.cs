@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Http;
@@ -24,6 +25,8 @@ public class SiteMasterTests {
             int content = html.IndexOf("Make a payment to your trading account.");
             int footer = html.IndexOf("Contact Details: Sample Broking Company");
             Assert.True(header >= 0 && header < content && content < footer, html);
+            string today = DateTime.Today.ToString("dd MMM yyyy", CultureInfo.InvariantCulture);
+            Assert.Matches(@"<span id=""ctl00_lblDate""[^>]*>" + today + "</span>", html);
             Assert.Matches(@"<td align=""center"" valign=""top"" style=""width:100%"">\s*Make a payment to your trading account.\s*</td>", html);
 
             MatchCollection links = Regex.Matches(html, @"<(?:link[^>]*\shref|img[^>]*\ssrc)=""([^""]+)""");
