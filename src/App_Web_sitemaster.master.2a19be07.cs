@@ -54,11 +54,9 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control2() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\" >\r\n";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 119;
             __parameters[3] = 175;
             __parameters[4] = true;
@@ -83,11 +81,9 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control5() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "Untitled Page";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 328;
             __parameters[3] = 13;
             __parameters[4] = true;
@@ -122,11 +118,9 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control6() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "\r\n    <!-- CSS included as theme is excluded -->\r\n    ";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 349;
             __parameters[3] = 54;
             __parameters[4] = true;
@@ -286,11 +280,9 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control12() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "\r\n<body>\r\n    ";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 788;
             __parameters[3] = 14;
             __parameters[4] = true;
@@ -301,7 +293,6 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control13() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "\r\n    <div>\r\n    <table style=\"margin-left:0; margin-top:0; vertical-align: top; height: 1px; text-align: center;\" cellpadding=\"0\" cellspacing=\"0\" border=\"0\" class=\"Table\">\r\n    <tr>\r\n        <td style=\"width: 321px; height: 27px\" valign=\"top\" align=\"center\">\r\n" +
                 "            <img id=\"ctl00_Header1_Image1\" src=\"../images/logo.gif\" alt=\"Client Logo\" style=\"height:58px;width:178px;border-width:0px;\" /></td>\r\n        <td style=\"height: 27px; width: 501px;\" valign=\"top\" align=\"left\">\r\n   " +
                 "         <div id=\"ctl00_Header1_pnlIndex\" style=\"height:40px;width:125px;\">\r\n\t\t\t\r\n            \r\n\t\t\t\r\n             \r\n            \r\n\t\t</div>\r\n  " +
@@ -309,9 +300,8 @@ namespace ASP
                 "\"width: 200px\">\r\n                <tr>\r\n                    <td align=\"right\" colspan=\"2\">\r\n           \r\n                </tr>\r\n   " +
                 "             <tr>\r\n                    <td align=\"right\" colspan=\"2\" style=\"height: 21px\">\r\n   " +
                 "                    \r\n                       ";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 834;
             __parameters[3] = 1029;
             __parameters[4] = true;
@@ -347,13 +337,11 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control14() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "\r\n                       \r\n                       </td>\r\n                </tr>\r\n            </table>\r\n   " +
                 "     </td>\r\n    </tr>\r\n </table> <br />\r\n        <table>\r\n        <tr>\r\n        <td align=\"" +
                 "center\" valign=\"top\" style=\"width:100%\">\r\n         ";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 1944;
             __parameters[3] = 247;
             __parameters[4] = true;
@@ -364,11 +352,9 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control15() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "\r\n        ";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 2238;
             __parameters[3] = 10;
             __parameters[4] = true;
@@ -413,16 +399,14 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control16() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "\r\n        </td>\r\n        </tr>\r\n       <tr>\r\n           <td valign=\"top\" align=\"" +
                 "center\" colspan=\"2\"  style=\"width: 100%;\" class=\"PageFooter\">\r\n           " +
                 "<strong>\r\n               Contact Details: Sample Broking Company, Sample House, Main " +
                 "Street, Sample City—000000&nbsp;\r\n               Tel: 00-000-0000000, F" +
                 "ax: 00-000-0000001, E-mail: contact@samplebroking.example, www.samplebroking.example</strong></td>\r\n     " +
                 "  </tr>\r\n       </table>\r\n    </div>\r\n    ";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 2273;
             __parameters[3] = 431;
             __parameters[4] = true;
@@ -471,11 +455,9 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control17() {
             global::System.Web.UI.LiteralControl ctrl = new global::System.Web.UI.LiteralControl();
-            global::System.Web.UI.LiteralControl __ctrl;
             ctrl.Text = "\r\n</body>\r\n</html>\r\n";
-            __ctrl = ctrl;
             object[] __parameters = new object[5];
-            __parameters[0] = __ctrl;
+            __parameters[0] = ctrl;
             __parameters[2] = 2711;
             __parameters[3] = 20;
             __parameters[4] = true;
